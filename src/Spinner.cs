@@ -1,7 +1,7 @@
 using UnityEngine;
 
 public partial class Spinner : MonoBehaviour {
-		
+	float x;
 
 	void Update () {
 		x+=0.001f;

@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class camera_script : MonoBehaviour {
+	public GameObject player;
 
 	// Use this for initialization
 	void Start () {

@@ -1,6 +1,8 @@
 using UnityEngine;
 
 public partial class light_script : MonoBehaviour {
+	float x, y;
+	bool ver, hor;
 
 	public light_script (){
 		y = 150;
@@ -29,7 +31,7 @@ public partial class light_script : MonoBehaviour {
 		if(y>210 && !hor){
 			hor = true;
 		}
-		if(y<150 && hor){
+		if(y<=150 && hor){
 			hor = false;		
 		}
 		transform.rotation = Quaternion.Euler(x, y, 180);

@@ -1,6 +1,9 @@
 using UnityEngine;
 
 public partial class player_platform : MonoBehaviour {
+	float gravity, friction, acceleration, mass;
+	int layerMask;
+	Vector3 speed;
 
 	public player_platform() {
 		gravity = 3f;
