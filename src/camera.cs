@@ -12,16 +12,16 @@ public partial class camera_script : MonoBehaviour {
 	void Update () {
 		player_platform character = player.GetComponent<player_platform>();
 		
-		float formula1;
-		float formula2;
-		float formula3;
-		Vector3 move1;
+		float x;
+		float y;
+		float z;
+		Vector3 position;
 		
-		formula1 = character.transform.position.x;
-		formula2 = character.transform.position.y + (20.0f)*Mathf.Sin(0.2617994f);
-		formula3 = character.transform.position.z - (20.0f)*Mathf.Cos(0.2617994f);
-		move1 = new Vector3(formula1,formula2,formula3);
+		x = character.transform.position.x;
+		y = character.transform.position.y + (20.0f)*Mathf.Sin(0.2617994f);
+		z = character.transform.position.z - (20.0f)*Mathf.Cos(0.2617994f);
+		position = new Vector3(x,y,z);
 		
-		transform.position = move1;
+		transform.position = position;
 	}
 }
